@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using MonoMod;
+using MonoMod.RuntimeDetour;
+using MonoMod.RuntimeDetour.HookGen;
+using MonoMod.Utils;
+
+namespace On;
+
+public static class UnitySourceGeneratedAssemblyMonoScriptTypes_v1	{
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate ValueType orig_Get();
+
+	
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate ValueType hook_Get(orig_Get orig);
+
+	public static event hook_Get Get
+	{
+		add
+		{
+			HookEndpointManager.Add<hook_Get>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_Get>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+		}
+	}
+
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void orig_ctor(object self);
+
+	
+	[EditorBrowsable(EditorBrowsableState.Never)]
+	public delegate void hook_ctor(orig_ctor orig, object self);
+
+	public static event hook_ctor ctor
+	{
+		add
+		{
+			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+		}
+		remove
+		{
+			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+		}
+	}
+}
