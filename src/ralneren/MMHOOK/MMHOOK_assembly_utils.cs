@@ -41,26 +41,62 @@ namespace On {
             public delegate string orig_GetActionPath(global::ZInput.ButtonDef self, bool effective);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate string hook_GetActionPath(orig_GetActionPath orig, global::ZInput.ButtonDef self, bool effective);
+            public static event hook_RePress RePress {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RePress>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("RePress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RePress>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("RePress", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_RePress(global::ZInput.ButtonDef self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RePress(orig_RePress orig, global::ZInput.ButtonDef self);
+            public static event hook_UpdatePressStates UpdatePressStates {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePressStates>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("UpdatePressStates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePressStates>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("UpdatePressStates", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType(), typeof(bool).MakeByRefType() }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_UpdatePressStates(global::ZInput.ButtonDef self, ref bool held, ref bool pressed, ref bool wasPressed, ref bool released);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UpdatePressStates(orig_UpdatePressStates orig, global::ZInput.ButtonDef self, ref bool held, ref bool pressed, ref bool wasPressed, ref bool released);
+            public static event hook_Press Press {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Press>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Press", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Press>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Press", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Press(global::ZInput.ButtonDef self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Press(orig_Press orig, global::ZInput.ButtonDef self);
+            public static event hook_Release Release {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Release>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Release>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Release", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Release(global::ZInput.ButtonDef self);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Release(orig_Release orig, global::ZInput.ButtonDef self);
+            public static event hook_Tick Tick {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Tick>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Tick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Tick>(
+                    typeof(global::ZInput.ButtonDef).GetMethod("Tick", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(float) }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_Tick(global::ZInput.ButtonDef self, float deltaTime);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Tick(orig_Tick orig, global::ZInput.ButtonDef self, float deltaTime);
+            public static event hook_ctor ctor {
+                add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(
+                    typeof(global::ZInput.ButtonDef).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(bool), typeof(float), typeof(float), typeof(string) }, null), value);
+                remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(
+                    typeof(global::ZInput.ButtonDef).GetConstructor(global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance, null, new global::System.Type[] { typeof(string), typeof(string), typeof(bool), typeof(bool), typeof(bool), typeof(float), typeof(float), typeof(string) }, null), value);
+            }
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void orig_ctor(global::ZInput.ButtonDef self, string name, string path, bool altKey, bool showHints, bool rebindable, float repeatDelay, float repeatInterval, string pressPoint);
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

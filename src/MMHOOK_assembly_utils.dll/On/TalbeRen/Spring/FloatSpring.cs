@@ -5,7 +5,6 @@ using TalbeRen.Spring;
 using MonoMod;
 using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
-using MonoMod.Utils;
 
 namespace On.TalbeRen.Spring;
 
