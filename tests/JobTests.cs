@@ -135,17 +135,25 @@ public class JobTests {
     }
 
     [Fact]
-    public void HooksChainLastAddedFirstAndUnhookRestores() {
-        On.StringExtensionMethods.hook_RemoveRichTextTags first = (orig, text) => orig(text) + "1";
-        On.StringExtensionMethods.hook_RemoveRichTextTags second = (orig, text) => orig(text) + "2";
-        On.StringExtensionMethods.RemoveRichTextTags += first;
-        On.StringExtensionMethods.RemoveRichTextTags += second;
+    public void HooksChainLastAddedFirstAndRemovingOuterOrInnerKeepsTheOther() {
+        On.ZInput.hook_IntToMouseButtonString inner = (orig, button, logWarning) => orig(button, logWarning) + "1";
+        On.ZInput.hook_IntToMouseButtonString outer = (orig, button, logWarning) => orig(button, logWarning) + "2";
+        On.ZInput.hook_IntToMouseButtonString neverAdded = (orig, button, logWarning) => "never";
+        string plain = ZInput.IntToMouseButtonString(0, false);
+        On.ZInput.IntToMouseButtonString += inner;
+        On.ZInput.IntToMouseButtonString += outer;
         try {
-            Assert.Equal("x12", "<i>x</i>".RemoveRichTextTags());
+            On.ZInput.IntToMouseButtonString -= neverAdded;
+            Assert.Equal(plain + "12", ZInput.IntToMouseButtonString(0, false));
+            On.ZInput.IntToMouseButtonString -= outer;
+            Assert.Equal(plain + "1", ZInput.IntToMouseButtonString(0, false));
+            On.ZInput.IntToMouseButtonString += outer;
+            On.ZInput.IntToMouseButtonString -= inner;
+            Assert.Equal(plain + "2", ZInput.IntToMouseButtonString(0, false));
         } finally {
-            On.StringExtensionMethods.RemoveRichTextTags -= first;
-            On.StringExtensionMethods.RemoveRichTextTags -= second;
+            On.ZInput.IntToMouseButtonString -= inner;
+            On.ZInput.IntToMouseButtonString -= outer;
         }
-        Assert.Equal("x", "<i>x</i>".RemoveRichTextTags());
+        Assert.Equal(plain, ZInput.IntToMouseButtonString(0, false));
     }
 }

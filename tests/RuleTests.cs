@@ -5,7 +5,7 @@ using NetworkingUtils;
 using UnityEngine;
 using Xunit;
 
-// The rules the jobs rest on: self written through ref, constructors, Span arguments, IL and On together, removal.
+// The rules the jobs rest on: self written through ref, constructors, Span arguments, IL and On together, IL imports.
 public class RuleTests {
     [Fact]
     public void StructSelfWrittenThroughRefReachesTheCaller() {
@@ -50,29 +50,6 @@ public class RuleTests {
             On.Timer.ctor_float -= doubled;
         }
         Assert.Equal(3f, new Timer(3f).Interval);
-    }
-
-    [Fact]
-    public void RemovingOuterOrInnerHookKeepsTheOther() {
-        On.ZInput.hook_IntToMouseButtonString inner = (orig, button, logWarning) => orig(button, logWarning) + "1";
-        On.ZInput.hook_IntToMouseButtonString outer = (orig, button, logWarning) => orig(button, logWarning) + "2";
-        On.ZInput.hook_IntToMouseButtonString neverAdded = (orig, button, logWarning) => "never";
-        string plain = ZInput.IntToMouseButtonString(0, false);
-        On.ZInput.IntToMouseButtonString += inner;
-        On.ZInput.IntToMouseButtonString += outer;
-        try {
-            On.ZInput.IntToMouseButtonString -= neverAdded;
-            Assert.Equal(plain + "12", ZInput.IntToMouseButtonString(0, false));
-            On.ZInput.IntToMouseButtonString -= outer;
-            Assert.Equal(plain + "1", ZInput.IntToMouseButtonString(0, false));
-            On.ZInput.IntToMouseButtonString += outer;
-            On.ZInput.IntToMouseButtonString -= inner;
-            Assert.Equal(plain + "2", ZInput.IntToMouseButtonString(0, false));
-        } finally {
-            On.ZInput.IntToMouseButtonString -= inner;
-            On.ZInput.IntToMouseButtonString -= outer;
-        }
-        Assert.Equal(plain, ZInput.IntToMouseButtonString(0, false));
     }
 
     [Fact]

@@ -1,22 +1,17 @@
 // Stand-in for the Unity Input System types that the hooked signatures name (plain data, no input handling).
-namespace UnityEngine.InputSystem
-{
-    public class InputControl
-    {
+namespace UnityEngine.InputSystem {
+    public class InputControl {
     }
 
-    public class InputDevice
-    {
+    public class InputDevice {
     }
 
-    public enum InputDeviceChange
-    {
+    public enum InputDeviceChange {
         Added,
         Removed
     }
 
-    public enum Key
-    {
+    public enum Key {
         None,
         Space,
         A,
@@ -24,37 +19,29 @@ namespace UnityEngine.InputSystem
         C
     }
 
-    public struct InputInteractionContext
-    {
+    public struct InputInteractionContext {
     }
 
-    public class InputAction
-    {
-        public struct CallbackContext
-        {
+    public class InputAction {
+        public struct CallbackContext {
         }
     }
 }
 
-namespace UnityEngine.InputSystem.Controls
-{
-    public class ButtonControl : InputControl
-    {
+namespace UnityEngine.InputSystem.Controls {
+    public class ButtonControl : InputControl {
     }
 }
 
-namespace UnityEngine.InputSystem.LowLevel
-{
-    public enum GamepadButton
-    {
+namespace UnityEngine.InputSystem.LowLevel {
+    public enum GamepadButton {
         North,
         East,
         South,
         West
     }
 
-    public enum MouseButton
-    {
+    public enum MouseButton {
         Left,
         Right,
         Middle

@@ -1,41 +1,34 @@
 // Stand-in for the Unity engine types that the hooked signatures name (plain data, no engine behaviour).
-namespace UnityEngine
-{
-    public struct Vector2
-    {
+namespace UnityEngine {
+    public struct Vector2 {
         public float x;
         public float y;
 
-        public Vector2(float x, float y)
-        {
+        public Vector2(float x, float y) {
             this.x = x;
             this.y = y;
         }
     }
 
-    public struct Vector3
-    {
+    public struct Vector3 {
         public float x;
         public float y;
         public float z;
 
-        public Vector3(float x, float y, float z)
-        {
+        public Vector3(float x, float y, float z) {
             this.x = x;
             this.y = y;
             this.z = z;
         }
     }
 
-    public struct Quaternion
-    {
+    public struct Quaternion {
         public float x;
         public float y;
         public float z;
         public float w;
 
-        public Quaternion(float x, float y, float z, float w)
-        {
+        public Quaternion(float x, float y, float z, float w) {
             this.x = x;
             this.y = y;
             this.z = z;
@@ -43,15 +36,13 @@ namespace UnityEngine
         }
     }
 
-    public struct Rect
-    {
+    public struct Rect {
         public float x;
         public float y;
         public float width;
         public float height;
 
-        public Rect(float x, float y, float width, float height)
-        {
+        public Rect(float x, float y, float width, float height) {
             this.x = x;
             this.y = y;
             this.width = width;
@@ -59,15 +50,13 @@ namespace UnityEngine
         }
     }
 
-    public struct Color
-    {
+    public struct Color {
         public float r;
         public float g;
         public float b;
         public float a;
 
-        public Color(float r, float g, float b, float a)
-        {
+        public Color(float r, float g, float b, float a) {
             this.r = r;
             this.g = g;
             this.b = b;
@@ -75,8 +64,7 @@ namespace UnityEngine
         }
     }
 
-    public enum KeyCode
-    {
+    public enum KeyCode {
         None,
         Space,
         A,
@@ -87,12 +75,10 @@ namespace UnityEngine
         Mouse2
     }
 
-    public class Transform
-    {
+    public class Transform {
         public Vector3 position;
     }
 
-    public class Collider
-    {
+    public class Collider {
     }
 }

@@ -3,174 +3,135 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-public class Timer
-{
+public class Timer {
     public float Interval;
     private bool started;
     private DateTime startTime;
 
-    public Timer()
-    {
+    public Timer() {
     }
 
-    public Timer(float interval)
-    {
+    public Timer(float interval) {
         Interval = interval;
     }
 
-    public void SetInerval(float i)
-    {
+    public void SetInerval(float i) {
         Interval = i;
     }
 
-    public void Start()
-    {
+    public void Start() {
         started = true;
         startTime = DateTime.UtcNow;
     }
 
-    public void Stop()
-    {
+    public void Stop() {
         started = false;
     }
 
-    public bool IsStarted()
-    {
+    public bool IsStarted() {
         return started;
     }
 
-    public bool IsDue()
-    {
+    public bool IsDue() {
         return started && (DateTime.UtcNow - startTime).TotalSeconds >= Interval;
     }
 }
 
-public class TriggerTracker
-{
+public class TriggerTracker {
     private readonly List<Collider> colliders = new List<Collider>();
 
-    public TriggerTracker()
-    {
+    public TriggerTracker() {
     }
 
-    public void OnTriggerEnter(Collider other)
-    {
+    public void OnTriggerEnter(Collider other) {
         colliders.Add(other);
     }
 
-    public void OnTriggerExit(Collider other)
-    {
+    public void OnTriggerExit(Collider other) {
         colliders.Remove(other);
     }
 
-    public bool IsColliding()
-    {
+    public bool IsColliding() {
         return colliders.Count > 0;
     }
 
-    public List<Collider> GetColliders()
-    {
+    public List<Collider> GetColliders() {
         return colliders;
     }
 }
 
-public class Cover
-{
-    public Cover()
-    {
+public class Cover {
+    public Cover() {
     }
 
-    public static void GetCoverForPoint(Vector3 startPos, out float coverPercentage, out bool underRoof, float minDistance)
-    {
+    public static void GetCoverForPoint(Vector3 startPos, out float coverPercentage, out bool underRoof, float minDistance) {
         coverPercentage = 0f;
         underRoof = false;
     }
 
-    public static bool IsUnderRoof(Vector3 startPos)
-    {
+    public static bool IsUnderRoof(Vector3 startPos) {
         return false;
     }
 
-    public static void Setup()
-    {
+    public static void Setup() {
     }
 
-    public static void CreateCoverRays()
-    {
+    public static void CreateCoverRays() {
     }
 }
 
-public class DrawBounds
-{
-    public DrawBounds()
-    {
+public class DrawBounds {
+    public DrawBounds() {
     }
 
-    public void OnDrawGizmosSelected()
-    {
+    public void OnDrawGizmosSelected() {
     }
 }
 
-public class HideWhenRunning
-{
-    public HideWhenRunning()
-    {
+public class HideWhenRunning {
+    public HideWhenRunning() {
     }
 
-    public void Awake()
-    {
+    public void Awake() {
     }
 }
 
-public class ScrollToFitSelected
-{
-    public ScrollToFitSelected()
-    {
+public class ScrollToFitSelected {
+    public ScrollToFitSelected() {
     }
 
-    public void LateUpdate()
-    {
+    public void LateUpdate() {
     }
 
-    public void OnEnable()
-    {
+    public void OnEnable() {
     }
 
-    public void OnGUI()
-    {
+    public void OnGUI() {
     }
 }
 
-public class BitMaskAttribute : Attribute
-{
+public class BitMaskAttribute : Attribute {
     public Type PropType;
 
-    public BitMaskAttribute(Type aType)
-    {
+    public BitMaskAttribute(Type aType) {
         PropType = aType;
     }
 }
 
-public class InspectorChangedEventAttribute : Attribute
-{
-    public InspectorChangedEventAttribute()
-    {
+public class InspectorChangedEventAttribute : Attribute {
+    public InspectorChangedEventAttribute() {
     }
 }
 
-public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1
-{
-    private struct MonoScriptData
-    {
+public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 {
+    private struct MonoScriptData {
         public int TotalTypes;
     }
 
-    public UnitySourceGeneratedAssemblyMonoScriptTypes_v1()
-    {
+    public UnitySourceGeneratedAssemblyMonoScriptTypes_v1() {
     }
 
-    private static MonoScriptData Get()
-    {
+    private static MonoScriptData Get() {
         return new MonoScriptData { TotalTypes = 0 };
     }
 }

@@ -8,16 +8,13 @@ using UnityEngine.InputSystem.Controls;
 using UnityEngine.InputSystem.LowLevel;
 using Valheim.SettingsGui;
 
-public class ZInput
-{
-    public enum InputSource
-    {
+public class ZInput {
+    public enum InputSource {
         KeyboardMouse,
         Gamepad
     }
 
-    public class ButtonDef
-    {
+    public class ButtonDef {
         public string Name;
         public string Path;
         public string DefaultPath;
@@ -34,8 +31,7 @@ public class ZInput
         public float PressedTimer;
         public float LastPressedTimer;
 
-        public ButtonDef(string name, string path, bool altKey, bool showHints, bool rebindable, float repeatDelay, float repeatInterval, string pressPoint)
-        {
+        public ButtonDef(string name, string path, bool altKey, bool showHints, bool rebindable, float repeatDelay, float repeatInterval, string pressPoint) {
             Name = name;
             Path = path;
             DefaultPath = path;
@@ -47,8 +43,7 @@ public class ZInput
             PressPoint = pressPoint;
         }
 
-        public void ResetState()
-        {
+        public void ResetState() {
             Held = false;
             Pressed = false;
             WasPressed = false;
@@ -56,66 +51,55 @@ public class ZInput
             PressedTimer = 0f;
         }
 
-        public void Rebind(string newPath)
-        {
+        public void Rebind(string newPath) {
             Path = newPath;
         }
 
-        public void ResetBinding()
-        {
+        public void ResetBinding() {
             Path = DefaultPath;
         }
 
-        public string GetActionPath(bool effective)
-        {
+        public string GetActionPath(bool effective) {
             return effective ? Path : DefaultPath;
         }
 
-        public void RePress()
-        {
+        public void RePress() {
             Pressed = true;
         }
 
-        public void UpdatePressStates(ref bool held, ref bool pressed, ref bool wasPressed, ref bool released)
-        {
+        public void UpdatePressStates(ref bool held, ref bool pressed, ref bool wasPressed, ref bool released) {
             held = Held;
             pressed = Pressed;
             wasPressed = WasPressed;
             released = Released;
         }
 
-        public void Press()
-        {
+        public void Press() {
             Held = true;
             Pressed = true;
         }
 
-        public void Release()
-        {
+        public void Release() {
             Held = false;
             Released = true;
             LastPressedTimer = PressedTimer;
             PressedTimer = 0f;
         }
 
-        public void Tick(float deltaTime)
-        {
-            if (Held)
-            {
+        public void Tick(float deltaTime) {
+            if (Held) {
                 PressedTimer += deltaTime;
             }
         }
     }
 
-    public class ValueDef
-    {
+    public class ValueDef {
         public string Name;
         public string Path;
         public string Interactions;
         public string Processors;
 
-        public ValueDef(string name, string path, string interactions, string processors)
-        {
+        public ValueDef(string name, string path, string interactions, string processors) {
             Name = name;
             Path = path;
             Interactions = interactions;
@@ -137,591 +121,465 @@ public class ZInput
     private DateTime lastInputTimerGamepad;
     private DateTime lastInputTimerMouse;
 
-    public ZInput()
-    {
+    public ZInput() {
     }
 
-    public static void Initialize()
-    {
-        if (instance == null)
-        {
+    public static void Initialize() {
+        if (instance == null) {
             instance = new ZInput();
         }
     }
 
-    public static void Init()
-    {
+    public static void Init() {
     }
 
-    public static void Update(float dt)
-    {
+    public static void Update(float dt) {
         instance?.InternalUpdate(dt);
     }
 
-    public static void FixedUpdate(float dt)
-    {
+    public static void FixedUpdate(float dt) {
         instance?.InternalUpdateFixed(dt);
     }
 
-    public static void OnGUI()
-    {
+    public static void OnGUI() {
         instance?.OnGUIInternal();
     }
 
-    public void InternalUpdate(float dt)
-    {
-        foreach (ButtonDef button in buttons.Values)
-        {
+    public void InternalUpdate(float dt) {
+        foreach (ButtonDef button in buttons.Values) {
             button.Tick(dt);
         }
     }
 
-    public void InternalUpdateFixed(float dt)
-    {
+    public void InternalUpdateFixed(float dt) {
     }
 
-    public void OnGUIInternal()
-    {
+    public void OnGUIInternal() {
     }
 
-    public void AddButton(string name, string path, bool altKey, bool showHints, bool rebindable, float repeatDelay, float repeatInterval)
-    {
+    public void AddButton(string name, string path, bool altKey, bool showHints, bool rebindable, float repeatDelay, float repeatInterval) {
         buttons[name] = new ButtonDef(name, path, altKey, showHints, rebindable, repeatDelay, repeatInterval, null);
     }
 
-    public void AddValue(string name, string path, string interactions, string processors)
-    {
+    public void AddValue(string name, string path, string interactions, string processors) {
         values[name] = new ValueDef(name, path, interactions, processors);
     }
 
-    public ButtonDef GetButtonDef(string name)
-    {
+    public ButtonDef GetButtonDef(string name) {
         return buttons.TryGetValue(name, out ButtonDef button) ? button : null;
     }
 
-    public void ClearButtons()
-    {
+    public void ClearButtons() {
         buttons.Clear();
     }
 
-    public void ClearGamepadButtons()
-    {
+    public void ClearGamepadButtons() {
     }
 
-    public bool TryGetButtonState(string name, Func<ButtonDef, bool> stateCheckProperty)
-    {
+    public bool TryGetButtonState(string name, Func<ButtonDef, bool> stateCheckProperty) {
         return buttons.TryGetValue(name, out ButtonDef button) && stateCheckProperty(button);
     }
 
-    public static bool GetButton(string name)
-    {
+    public static bool GetButton(string name) {
         return instance != null && instance.TryGetButtonState(name, b => b.Held);
     }
 
-    public static bool GetButtonDown(string name)
-    {
+    public static bool GetButtonDown(string name) {
         return instance != null && instance.TryGetButtonState(name, b => b.Pressed);
     }
 
-    public static bool GetButtonUp(string name)
-    {
+    public static bool GetButtonUp(string name) {
         return instance != null && instance.TryGetButtonState(name, b => b.Released);
     }
 
-    public static float GetButtonPressedTimer(string name)
-    {
+    public static float GetButtonPressedTimer(string name) {
         ButtonDef button = instance?.GetButtonDef(name);
         return button != null ? button.PressedTimer : 0f;
     }
 
-    public static float GetButtonLastPressedTimer(string name)
-    {
+    public static float GetButtonLastPressedTimer(string name) {
         ButtonDef button = instance?.GetButtonDef(name);
         return button != null ? button.LastPressedTimer : 0f;
     }
 
-    public static void ResetButtonStatus(string name)
-    {
+    public static void ResetButtonStatus(string name) {
         instance?.GetButtonDef(name)?.ResetState();
     }
 
-    public static void ResetAllButtonStates()
-    {
+    public static void ResetAllButtonStates() {
         instance?.Reset();
     }
 
-    public void Reset()
-    {
-        foreach (ButtonDef button in buttons.Values)
-        {
+    public void Reset() {
+        foreach (ButtonDef button in buttons.Values) {
             button.ResetState();
         }
     }
 
-    public void ResetToDefault(string name)
-    {
+    public void ResetToDefault(string name) {
         GetButtonDef(name)?.ResetBinding();
     }
 
-    public void ResetGamepadButtonsGeneric()
-    {
+    public void ResetGamepadButtonsGeneric() {
     }
 
-    public void ResetGamepadToAlt1()
-    {
+    public void ResetGamepadToAlt1() {
     }
 
-    public void ResetGamepadToAlt2()
-    {
+    public void ResetGamepadToAlt2() {
     }
 
-    public void ResetGamepadToClassic()
-    {
+    public void ResetGamepadToClassic() {
     }
 
-    public void ResetKBMButtons()
-    {
+    public void ResetKBMButtons() {
     }
 
-    public string GetBoundKeyString(string name, bool emptyStringOnMissing)
-    {
+    public string GetBoundKeyString(string name, bool emptyStringOnMissing) {
         return buttons.TryGetValue(name, out ButtonDef button) ? button.Path : emptyStringOnMissing ? "" : name;
     }
 
-    public string GetBoundActionString(KeyCode keycode)
-    {
+    public string GetBoundActionString(KeyCode keycode) {
         return keycode.ToString();
     }
 
-    public string GetBoundActionString(GamepadInput gamepadInput, FloatRange? mappedRange)
-    {
+    public string GetBoundActionString(GamepadInput gamepadInput, FloatRange? mappedRange) {
         return gamepadInput.ToString();
     }
 
-    public List<string> GetDuplicateBindings()
-    {
+    public List<string> GetDuplicateBindings() {
         return buttons.Values.GroupBy(b => b.Path).Where(g => g.Count() > 1).Select(g => g.Key).ToList();
     }
 
-    public void TryFormatAndAddString(ref string str, ButtonDef button)
-    {
-        if (button != null)
-        {
+    public void TryFormatAndAddString(ref string str, ButtonDef button) {
+        if (button != null) {
             str += button.Path;
         }
     }
 
-    public string MapKeyFromPath(string path)
-    {
+    public string MapKeyFromPath(string path) {
         return path.Substring(path.LastIndexOf('/') + 1);
     }
 
-    public void StartBindKey(string name)
-    {
+    public void StartBindKey(string name) {
     }
 
-    public void OnRebindComplete(InputAction action)
-    {
+    public void OnRebindComplete(InputAction action) {
     }
 
-    public void SwapBindingPaths(InputAction action, string bindingPath1, string bindingPath2)
-    {
+    public void SwapBindingPaths(InputAction action, string bindingPath1, string bindingPath2) {
     }
 
-    public void SubscribeButton(ButtonDef btn)
-    {
+    public void SubscribeButton(ButtonDef btn) {
     }
 
-    public void UnsubscribeButton(ButtonDef btn)
-    {
+    public void UnsubscribeButton(ButtonDef btn) {
     }
 
-    public void SubscribeButtons()
-    {
-        foreach (ButtonDef button in buttons.Values)
-        {
+    public void SubscribeButtons() {
+        foreach (ButtonDef button in buttons.Values) {
             SubscribeButton(button);
         }
     }
 
-    public void UnsubscribeButtons(bool disable)
-    {
-        foreach (ButtonDef button in buttons.Values)
-        {
+    public void UnsubscribeButtons(bool disable) {
+        foreach (ButtonDef button in buttons.Values) {
             UnsubscribeButton(button);
         }
     }
 
-    public void SetUpMouseAndStickHandlers()
-    {
+    public void SetUpMouseAndStickHandlers() {
     }
 
-    public void SetUpStickHandlers()
-    {
+    public void SetUpStickHandlers() {
     }
 
-    public void OnActionPerformed(InputAction.CallbackContext ctx)
-    {
+    public void OnActionPerformed(InputAction.CallbackContext ctx) {
     }
 
-    public void OnActionCanceled(InputAction.CallbackContext ctx)
-    {
+    public void OnActionCanceled(InputAction.CallbackContext ctx) {
     }
 
-    public void OnDeviceChanged(InputDevice device, InputDeviceChange change)
-    {
+    public void OnDeviceChanged(InputDevice device, InputDeviceChange change) {
     }
 
-    public void OnInput(InputSource inputSource, bool allowSwitchInputSource)
-    {
+    public void OnInput(InputSource inputSource, bool allowSwitchInputSource) {
         lastInputTimer = DateTime.Now;
-        if (inputSource == InputSource.Gamepad)
-        {
+        if (inputSource == InputSource.Gamepad) {
             lastInputTimerGamepad = lastInputTimer;
-        }
-        else
-        {
+        } else {
             lastInputTimerMouse = lastInputTimer;
         }
     }
 
-    public DateTime GetLastInputTimer()
-    {
+    public DateTime GetLastInputTimer() {
         return lastInputTimer;
     }
 
-    public DateTime GetLastInputTimerGamepad()
-    {
+    public DateTime GetLastInputTimerGamepad() {
         return lastInputTimerGamepad;
     }
 
-    public DateTime GetLastInputTimerMouse()
-    {
+    public DateTime GetLastInputTimerMouse() {
         return lastInputTimerMouse;
     }
 
-    public void ChangeLayout(InputLayout inputLayout)
-    {
+    public void ChangeLayout(InputLayout inputLayout) {
         this.inputLayout = inputLayout;
     }
 
-    public void UpdateGamepadInputLayout(bool clearButtons)
-    {
-        if (clearButtons)
-        {
+    public void UpdateGamepadInputLayout(bool clearButtons) {
+        if (clearButtons) {
             ClearGamepadButtons();
         }
     }
 
-    public GamepadType GetGamepadFromCLArgs()
-    {
+    public GamepadType GetGamepadFromCLArgs() {
         return GamepadType.None;
     }
 
-    public static GamepadGlyphs ConnectedGamepadTypeGlyphs()
-    {
+    public static GamepadGlyphs ConnectedGamepadTypeGlyphs() {
         return GamepadGlyphs.Auto;
     }
 
-    public void Load()
-    {
+    public void Load() {
     }
 
-    public void Save()
-    {
+    public void Save() {
     }
 
-    public void LoadLegacyPlayerPrefs()
-    {
+    public void LoadLegacyPlayerPrefs() {
     }
 
-    public void NukeLegacyPlayerPrefs()
-    {
+    public void NukeLegacyPlayerPrefs() {
     }
 
-    public void DeleteLegacyPlayerPrefKey(string key)
-    {
+    public void DeleteLegacyPlayerPrefKey(string key) {
     }
 
-    public float ApplyDeadzoneFloat(float value, bool smooth)
-    {
+    public float ApplyDeadzoneFloat(float value, bool smooth) {
         return value;
     }
 
-    public Vector2 ApplyDeadzoneVector(Vector2 value, bool smooth)
-    {
+    public Vector2 ApplyDeadzoneVector(Vector2 value, bool smooth) {
         return value;
     }
 
-    public static float GetJoyLeftStickX(bool smooth)
-    {
+    public static float GetJoyLeftStickX(bool smooth) {
         return 0f;
     }
 
-    public static float GetJoyLeftStickY(bool smooth)
-    {
+    public static float GetJoyLeftStickY(bool smooth) {
         return 0f;
     }
 
-    public static float GetJoyRightStickX(bool smooth)
-    {
+    public static float GetJoyRightStickX(bool smooth) {
         return 0f;
     }
 
-    public static float GetJoyRightStickY(bool smooth)
-    {
+    public static float GetJoyRightStickY(bool smooth) {
         return 0f;
     }
 
-    public static float GetJoyLTrigger()
-    {
+    public static float GetJoyLTrigger() {
         return 0f;
     }
 
-    public static float GetJoyRTrigger()
-    {
+    public static float GetJoyRTrigger() {
         return 0f;
     }
 
-    public static bool GetRadialTap()
-    {
+    public static bool GetRadialTap() {
         return false;
     }
 
-    public static bool GetRadialMultiTap()
-    {
+    public static bool GetRadialMultiTap() {
         return false;
     }
 
-    public static void UpdateRadialTapTime(float newDuration)
-    {
+    public static void UpdateRadialTapTime(float newDuration) {
     }
 
-    public static void UpdateRadialMultiTap(float newDuration, float newDelay, int newAmount, bool requireReleaseForFinal)
-    {
+    public static void UpdateRadialMultiTap(float newDuration, float newDelay, int newAmount, bool requireReleaseForFinal) {
     }
 
-    public static bool GetKey(KeyCode key, bool logWarning)
-    {
+    public static bool GetKey(KeyCode key, bool logWarning) {
         return false;
     }
 
-    public static bool GetKeyDown(KeyCode key, bool logWarning)
-    {
+    public static bool GetKeyDown(KeyCode key, bool logWarning) {
         return false;
     }
 
-    public static bool GetKeyUp(KeyCode key, bool logWarning)
-    {
+    public static bool GetKeyUp(KeyCode key, bool logWarning) {
         return false;
     }
 
-    public bool TryGetKeyStateLowLevel(KeyCode keyCode, Func<ButtonControl, bool> stateCheckProperty, bool logWarning)
-    {
+    public bool TryGetKeyStateLowLevel(KeyCode keyCode, Func<ButtonControl, bool> stateCheckProperty, bool logWarning) {
         ButtonControl control = KeyCodeToMouseButtonControl(keyCode, logWarning);
         return control != null && stateCheckProperty(control);
     }
 
-    public static bool GetMouseButton(int button)
-    {
+    public static bool GetMouseButton(int button) {
         return false;
     }
 
-    public static bool GetMouseButtonDown(int button)
-    {
+    public static bool GetMouseButtonDown(int button) {
         return false;
     }
 
-    public static bool GetMouseButtonUp(int button)
-    {
+    public static bool GetMouseButtonUp(int button) {
         return false;
     }
 
-    public static Vector2 GetMouseDelta()
-    {
+    public static Vector2 GetMouseDelta() {
         return instance != null ? instance.Internal_GetMouseDelta() : new Vector2(0f, 0f);
     }
 
-    public Vector2 Internal_GetMouseDelta()
-    {
+    public Vector2 Internal_GetMouseDelta() {
         return new Vector2(0f, 0f);
     }
 
-    public static float GetMouseScrollWheel()
-    {
+    public static float GetMouseScrollWheel() {
         return instance != null ? instance.Internal_GetMouseScrollWheel() : 0f;
     }
 
-    public float Internal_GetMouseScrollWheel()
-    {
+    public float Internal_GetMouseScrollWheel() {
         return 0f;
     }
 
-    public static bool IsMouseActive()
-    {
+    public static bool IsMouseActive() {
         return instance != null && instance.Internal_IsMouseActive();
     }
 
-    public bool Internal_IsMouseActive()
-    {
+    public bool Internal_IsMouseActive() {
         return ignoreMouseFrames <= 0;
     }
 
-    public static void IgnoreMouseInputForFrames(int frames)
-    {
+    public static void IgnoreMouseInputForFrames(int frames) {
         ignoreMouseFrames = frames;
     }
 
-    public void UpdateMouseInput()
-    {
+    public void UpdateMouseInput() {
     }
 
-    public static float GetScrollModifier()
-    {
+    public static float GetScrollModifier() {
         return 0f;
     }
 
-    public static void SetMousePosition(Vector2 newPos)
-    {
+    public static void SetMousePosition(Vector2 newPos) {
         mousePosition = newPos;
     }
 
-    public Vector3 Input_GetMousePosition()
-    {
+    public Vector3 Input_GetMousePosition() {
         return new Vector3(mousePosition.x, mousePosition.y, 0f);
     }
 
-    public static void CheckKeyboardMouseConnected(out bool keyboardConnected, out bool mouseConnected)
-    {
+    public static void CheckKeyboardMouseConnected(out bool keyboardConnected, out bool mouseConnected) {
         keyboardConnected = true;
         mouseConnected = true;
     }
 
-    public static bool IsKeyboardAvailable()
-    {
+    public static bool IsKeyboardAvailable() {
         return true;
     }
 
-    public static bool IsGamepadEnabled()
-    {
+    public static bool IsGamepadEnabled() {
         return gamepadEnabled;
     }
 
-    public static void SetGamepadEnabled(bool enabled)
-    {
+    public static void SetGamepadEnabled(bool enabled) {
         gamepadEnabled = enabled;
     }
 
-    public static bool IsGamepadActive()
-    {
+    public static bool IsGamepadActive() {
         return false;
     }
 
-    public static bool IsNonClassicFunctionality()
-    {
+    public static bool IsNonClassicFunctionality() {
         return false;
     }
 
-    public static void SetInputSwitchingMode(InputSource inputSwitchingMode)
-    {
+    public static void SetInputSwitchingMode(InputSource inputSwitchingMode) {
         ZInput.inputSwitchingMode = inputSwitchingMode;
     }
 
-    public static bool IsInputSwitchingModeValid()
-    {
+    public static bool IsInputSwitchingModeValid() {
         return true;
     }
 
-    public static void InvalidateInputSwitchingModeValid()
-    {
+    public static void InvalidateInputSwitchingModeValid() {
     }
 
-    public static bool ShouldAcceptInputFromSource(InputSource inputSource)
-    {
+    public static bool ShouldAcceptInputFromSource(InputSource inputSource) {
         return true;
     }
 
-    public static bool IsKeyCodeValid(KeyCode keyCode)
-    {
+    public static bool IsKeyCodeValid(KeyCode keyCode) {
         return keyCode != KeyCode.None;
     }
 
-    public static string KeyCodeToDisplayName(KeyCode keyCode)
-    {
+    public static string KeyCodeToDisplayName(KeyCode keyCode) {
         return keyCode.ToString();
     }
 
-    public static string KeyCodeToPath(KeyCode keyCode, bool logWarning)
-    {
+    public static string KeyCodeToPath(KeyCode keyCode, bool logWarning) {
         return TryKeyCodeToKey(keyCode, out Key key) ? KeyToPath(key) : "";
     }
 
-    public static string KeyToPath(Key key)
-    {
+    public static string KeyToPath(Key key) {
         return "<Keyboard>/" + key.ToString().ToLowerInvariant();
     }
 
-    public static string MouseButtonToPath(MouseButton btn, bool full)
-    {
+    public static string MouseButtonToPath(MouseButton btn, bool full) {
         return (full ? "<Mouse>/" : "") + btn.ToString().ToLowerInvariant() + "Button";
     }
 
-    public static string IntToMouseButtonString(int button, bool logWarning)
-    {
+    public static string IntToMouseButtonString(int button, bool logWarning) {
         return TryIntToMouseButtonString(button, out string result) ? result : "";
     }
 
-    public static bool TryIntToMouseButtonString(int button, out string result)
-    {
+    public static bool TryIntToMouseButtonString(int button, out string result) {
         result = "Mouse" + button;
         return button >= 0;
     }
 
-    public static Key KeyCodeToKey(KeyCode keyCode, bool logWarning)
-    {
+    public static Key KeyCodeToKey(KeyCode keyCode, bool logWarning) {
         return TryKeyCodeToKey(keyCode, out Key result) ? result : Key.None;
     }
 
-    public static bool TryKeyCodeToKey(KeyCode keyCode, out Key result)
-    {
+    public static bool TryKeyCodeToKey(KeyCode keyCode, out Key result) {
         return Enum.TryParse(keyCode.ToString(), out result);
     }
 
-    public static GamepadButton KeyCodeToGamepadButton(KeyCode keyCode, bool logWarning)
-    {
+    public static GamepadButton KeyCodeToGamepadButton(KeyCode keyCode, bool logWarning) {
         return TryKeyCodeToGamepadButton(keyCode, out GamepadButton result) ? result : default;
     }
 
-    public static bool TryKeyCodeToGamepadButton(KeyCode keyCode, out GamepadButton result)
-    {
+    public static bool TryKeyCodeToGamepadButton(KeyCode keyCode, out GamepadButton result) {
         result = default;
         return false;
     }
 
-    public static GamepadInput KeyCodeToGamepadInput(KeyCode keyCode, bool logWarning)
-    {
+    public static GamepadInput KeyCodeToGamepadInput(KeyCode keyCode, bool logWarning) {
         return TryKeyCodeToGamepadInput(keyCode, out GamepadInput result) ? result : GamepadInput.None;
     }
 
-    public static bool TryKeyCodeToGamepadInput(KeyCode keyCode, out GamepadInput result)
-    {
+    public static bool TryKeyCodeToGamepadInput(KeyCode keyCode, out GamepadInput result) {
         result = GamepadInput.None;
         return false;
     }
 
-    public static MouseButton KeyCodeToMouseButton(KeyCode keyCode, bool logWarning)
-    {
+    public static MouseButton KeyCodeToMouseButton(KeyCode keyCode, bool logWarning) {
         return TryKeyCodeToMouseButton(keyCode, out MouseButton result) ? result : default;
     }
 
-    public static bool TryKeyCodeToMouseButton(KeyCode keyCode, out MouseButton result)
-    {
+    public static bool TryKeyCodeToMouseButton(KeyCode keyCode, out MouseButton result) {
         result = default;
         return false;
     }
 
-    public static ButtonControl KeyCodeToMouseButtonControl(KeyCode keyCode, bool logWarning)
-    {
+    public static ButtonControl KeyCodeToMouseButtonControl(KeyCode keyCode, bool logWarning) {
         return null;
     }
 }
