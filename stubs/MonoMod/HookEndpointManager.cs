@@ -120,12 +120,12 @@ namespace MonoMod.RuntimeDetour.HookGen {
             yield return new CodeInstruction(OpCodes.Castclass, ep.OrigType);
             Type[] memberTypes = ep.MemberParameterTypes;
             for (int i = 0; i < memberTypes.Length; i++) {
-                yield return Ldarg(i);
+                yield return new CodeInstruction(OpCodes.Ldarg, (short)i);
                 foreach (CodeInstruction convert in Convert(memberTypes[i], ep.OrigParameterTypes[i]))
                     yield return convert;
             }
             yield return new CodeInstruction(OpCodes.Callvirt, ep.OrigType.GetMethod("Invoke"));
-            foreach (CodeInstruction convert in Convert(ep.OrigType.GetMethod("Invoke").ReturnType, ep.MemberReturnType))
+            foreach (CodeInstruction convert in Convert(ep.OrigReturnType, ep.MemberReturnType))
                 yield return convert;
             yield return new CodeInstruction(OpCodes.Ret);
             CodeInstruction pop = new CodeInstruction(OpCodes.Pop);
@@ -135,18 +135,9 @@ namespace MonoMod.RuntimeDetour.HookGen {
                 yield return instruction;
         }
 
-        static CodeInstruction Ldarg(int i) => i switch {
-            0 => new CodeInstruction(OpCodes.Ldarg_0),
-            1 => new CodeInstruction(OpCodes.Ldarg_1),
-            2 => new CodeInstruction(OpCodes.Ldarg_2),
-            3 => new CodeInstruction(OpCodes.Ldarg_3),
-            < 256 => new CodeInstruction(OpCodes.Ldarg_S, (byte)i),
-            _ => new CodeInstruction(OpCodes.Ldarg, (short)i),
-        };
-
         // HookGen types what it can't name as object or ValueType: box and unbox between those and the member's types.
         static IEnumerable<CodeInstruction> Convert(Type from, Type to) {
-            if (from == to || to == typeof(void))
+            if (from == to)
                 yield break;
             if (from.IsValueType && !to.IsValueType)
                 yield return new CodeInstruction(OpCodes.Box, from);

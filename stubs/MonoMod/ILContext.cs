@@ -90,7 +90,7 @@ namespace MonoMod.Cil {
                 object operand = instruction.Operand;
                 switch (operand) {
                     case Instruction target:
-                        return new CodeInstruction(opCodes[name.EndsWith(".s") ? name.Substring(0, name.Length - 2) : name], LabelOf(target));
+                        return new CodeInstruction(opCodes[name.Replace(".s", "")], LabelOf(target));
                     case Instruction[] targets:
                         return new CodeInstruction(SreOpCodes.Switch, targets.Select(LabelOf).ToArray());
                     case VariableDefinition variable:
