@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Mono.Cecil.Cil;
 using MonoMod.Cil;
 using NetworkingUtils;
@@ -104,5 +105,40 @@ public class RuleTests {
             IL.NetworkingUtils.IPv4Address.ToString -= suffix;
         }
         Assert.Equal("127.0.0.1", new IPv4Address(127, 0, 0, 1).ToString());
+
+        ILContext.Manipulator keepValues = il => {
+            Instruction start = il.Instrs[0];
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldsfld, il.Method.Module.ImportReference(typeof(RuleTests).GetField(nameof(ProcessedValues)))));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldarg_1));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Callvirt, il.Method.Module.ImportReference(typeof(List<float>).GetMethod("Add"))));
+        };
+        IL.FloatDeadzone.Process += keepValues;
+        try {
+            Assert.Equal(0f, new FloatDeadzone().Process(0.05f, null));
+        } finally {
+            IL.FloatDeadzone.Process -= keepValues;
+        }
+        Assert.Equal(new[] { 0.05f }, ProcessedValues);
+
+        ILContext.Manipulator firstOutputMax = il => {
+            Instruction start = il.Instrs[0];
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldarg_0));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldfld, il.Method.Module.ImportReference(typeof(AdvancedInputMap).GetField("Definitions"))));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldc_I4_0));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldelem_Any, il.Method.Module.ImportReference(typeof(InputDefinition))));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldfld, il.Method.Module.ImportReference(typeof(InputDefinition).GetField("OutputRange"))));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ldfld, il.Method.Module.ImportReference(typeof(FloatRange).GetField("Max"))));
+            il.IL.InsertBefore(start, il.IL.Create(OpCodes.Ret));
+        };
+        AdvancedInputMap map = new AdvancedInputMap(new[] { new InputDefinition("Move", new FloatRange(0f, 1f), new FloatRange(0f, 0.75f), null) }, (AdvancedInputMap.ReadAsAnalogueFunc)null);
+        IL.AdvancedInputMap.ReadAsAnalogue += firstOutputMax;
+        try {
+            Assert.Equal(0.75f, map.ReadAsAnalogue(default));
+        } finally {
+            IL.AdvancedInputMap.ReadAsAnalogue -= firstOutputMax;
+        }
+        Assert.Equal(0f, map.ReadAsAnalogue(default));
     }
+
+    public static readonly List<float> ProcessedValues = new List<float>();
 }

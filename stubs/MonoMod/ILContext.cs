@@ -86,7 +86,8 @@ namespace MonoMod.Cil {
             }
 
             CodeInstruction ConvertInstruction(Instruction instruction) {
-                string name = instruction.OpCode.Name;
+                // Cecil's ldelem.any and stelem.any are Reflection.Emit's ldelem and stelem.
+                string name = instruction.OpCode.Name.Replace("elem.any", "elem");
                 object operand = instruction.Operand;
                 switch (operand) {
                     case Instruction target:
@@ -130,32 +131,33 @@ namespace MonoMod.Cil {
 
             bool Matches(MethodBase candidate, MethodReference reference) {
                 Type[] generics = candidate.IsGenericMethodDefinition ? candidate.GetGenericArguments() : null;
+                Type[] declaringGenerics = candidate.DeclaringType.IsGenericType ? candidate.DeclaringType.GetGenericArguments() : null;
                 ParameterInfo[] parameters = candidate.GetParameters();
                 return (generics?.Length ?? 0) == reference.GenericParameters.Count
                     && parameters.Length == reference.Parameters.Count
-                    && parameters.Select((p, i) => p.ParameterType == ResolveType(reference.Parameters[i].ParameterType, generics)).All(same => same);
+                    && parameters.Select((p, i) => p.ParameterType == ResolveType(reference.Parameters[i].ParameterType, generics, declaringGenerics)).All(same => same);
             }
 
-            Type ResolveType(TypeReference type) => ResolveType(type, methodArguments);
+            Type ResolveType(TypeReference type) => ResolveType(type, methodArguments, typeArguments);
 
-            Type ResolveType(TypeReference type, Type[] genericMethodArguments) {
+            Type ResolveType(TypeReference type, Type[] genericMethodArguments, Type[] genericTypeArguments) {
                 switch (type) {
                     case GenericParameter parameter:
-                        return parameter.Type == GenericParameterType.Method ? genericMethodArguments[parameter.Position] : typeArguments[parameter.Position];
+                        return parameter.Type == GenericParameterType.Method ? genericMethodArguments[parameter.Position] : genericTypeArguments[parameter.Position];
                     case ByReferenceType byRef:
-                        return ResolveType(byRef.ElementType, genericMethodArguments).MakeByRefType();
+                        return ResolveType(byRef.ElementType, genericMethodArguments, genericTypeArguments).MakeByRefType();
                     case PointerType pointer:
-                        return ResolveType(pointer.ElementType, genericMethodArguments).MakePointerType();
+                        return ResolveType(pointer.ElementType, genericMethodArguments, genericTypeArguments).MakePointerType();
                     case ArrayType array:
-                        Type element = ResolveType(array.ElementType, genericMethodArguments);
+                        Type element = ResolveType(array.ElementType, genericMethodArguments, genericTypeArguments);
                         return array.IsVector ? element.MakeArrayType() : element.MakeArrayType(array.Rank);
                     case GenericInstanceType generic:
-                        return ResolveType(generic.ElementType, genericMethodArguments).MakeGenericType(generic.GenericArguments.Select(a => ResolveType(a, genericMethodArguments)).ToArray());
+                        return ResolveType(generic.ElementType, genericMethodArguments, genericTypeArguments).MakeGenericType(generic.GenericArguments.Select(a => ResolveType(a, genericMethodArguments, genericTypeArguments)).ToArray());
                     case TypeSpecification specification:
-                        return ResolveType(specification.ElementType, genericMethodArguments);
+                        return ResolveType(specification.ElementType, genericMethodArguments, genericTypeArguments);
                 }
                 if (type.IsNested)
-                    return ResolveType(type.DeclaringType, genericMethodArguments).GetNestedType(type.Name, AccessTools.all);
+                    return ResolveType(type.DeclaringType, genericMethodArguments, genericTypeArguments).GetNestedType(type.Name, AccessTools.all);
                 if (type.Scope is ModuleDefinition)
                     return method.Module.Assembly.GetType(type.FullName, true);
                 return Type.GetType(type.FullName + ", " + ((AssemblyNameReference)type.Scope).FullName, true);
