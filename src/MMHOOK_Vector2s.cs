@@ -6,120 +6,120 @@ namespace On {
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_Vector2 ctor_Vector2 {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector2) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector2) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector2) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector2) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_Vector3 ctor_Vector3 {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector3>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector3>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(UnityEngine.Vector3) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_Vector2s ctor_Vector2s {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2s>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2s>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_Vector2i ctor_Vector2i {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Vector2i>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2i) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2i) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Vector2i>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2i) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2i) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_short_short ctor_short_short {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_short_short>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(short), typeof(short) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(short), typeof(short) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_short_short>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(short), typeof(short) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(short), typeof(short) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for .ctor on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ctor_int_int ctor_int_int {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_int_int>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_int_int>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null)
+                typeof(global::Vector2s).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int), typeof(int) }, null)
                 , value);
         }
 
         ///<summary>Add or remove hooks for ToVector2i on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ToVector2i ToVector2i {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToVector2i>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("ToVector2i", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("ToVector2i", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToVector2i>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("ToVector2i", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("ToVector2i", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for Magnitude on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_Magnitude Magnitude {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Magnitude>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Magnitude", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("Magnitude", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Magnitude>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Magnitude", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("Magnitude", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for Distance on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_Distance Distance {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Distance>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Distance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Vector2s), typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetMethod("Distance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Vector2s), typeof(global::Vector2s) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Distance>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Distance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Vector2s), typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetMethod("Distance", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Vector2s), typeof(global::Vector2s) }, null)
                 , value);
         }
 
         ///<summary>Add or remove hooks for ToString on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_ToString ToString {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for GetHashCode on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_GetHashCode GetHashCode {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
+                typeof(global::Vector2s).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for Equals on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_Equals_Vector2s Equals_Vector2s {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_Vector2s>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_Vector2s>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
+                typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Vector2s) }, null)
                 , value);
         }
         ///<summary>Add or remove hooks for Equals on type Vector2s to manipulate or replace the method's functionality.</summary>
         public static event hook_Equals_object Equals_object {
             add => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null)
+                typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null)
                 , value);
             remove => MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(
-                (System.Reflection.MethodBase)typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null)
+                typeof(global::Vector2s).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null)
                 , value);
         }
 

@@ -7,11 +7,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ctor_IPv4Address ctor_IPv4Address {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_IPv4Address>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv4Address) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_IPv4Address>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv4Address) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IPv4Address>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv4Address) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_IPv4Address>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv4Address) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -21,11 +21,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_ushort_ushort_ushort_ushort_ushort_ushort_ushort_ushort>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort), typeof(ushort) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -35,11 +35,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ctor_Span1 ctor_Span1 {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Span1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Span<byte>) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor_Span1>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Span<byte>) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Span1>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Span<byte>) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor_Span1>(typeof(global::NetworkingUtils.IPv6Address).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(System.Span<byte>) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -49,11 +49,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_TryParse TryParse {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryParse>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("TryParse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(System.ReadOnlySpan<char>), typeof(global::NetworkingUtils.IPv6Address).MakeByRefType(), typeof(bool) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TryParse>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("TryParse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(System.ReadOnlySpan<char>), typeof(global::NetworkingUtils.IPv6Address).MakeByRefType(), typeof(bool) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryParse>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("TryParse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(System.ReadOnlySpan<char>), typeof(global::NetworkingUtils.IPv6Address).MakeByRefType(), typeof(bool) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TryParse>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("TryParse", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(System.ReadOnlySpan<char>), typeof(global::NetworkingUtils.IPv6Address).MakeByRefType(), typeof(bool) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -63,11 +63,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ToString ToString {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -77,11 +77,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ToIPv6String ToIPv6String {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToIPv6String>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToIPv6String>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToIPv6String>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToIPv6String>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -91,11 +91,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_Equals_object Equals_object {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -105,11 +105,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_Equals_IPv6Address Equals_IPv6Address {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_IPv6Address>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_IPv6Address>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_IPv6Address>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_IPv6Address>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -119,11 +119,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_GetHashCode GetHashCode {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHashCode>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPv6Address).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHashCode>(typeof(global::NetworkingUtils.IPv6Address).GetMethod("GetHashCode", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
   }
@@ -135,11 +135,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ctor ctor {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address), typeof(ushort) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ctor>(typeof(global::NetworkingUtils.IPEndPoint).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address), typeof(ushort) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address), typeof(ushort) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ctor>(typeof(global::NetworkingUtils.IPEndPoint).GetConstructor(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPv6Address), typeof(ushort) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -149,11 +149,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ToString ToString {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -163,11 +163,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_ToIPv6String ToIPv6String {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToIPv6String>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToIPv6String>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToIPv6String>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToIPv6String>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("ToIPv6String", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,11 +177,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_Equals_object Equals_object {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_object>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_object>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(object) }, null), value);
       }
     }
     [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
@@ -191,11 +191,11 @@ namespace On.NetworkingUtils {
 
     public static event hook_Equals_IPEndPoint Equals_IPEndPoint {
       add {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_IPEndPoint>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPEndPoint) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals_IPEndPoint>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPEndPoint) }, null), value);
       }
 
       remove {
-        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_IPEndPoint>((System.Reflection.MethodBase)(System.Reflection.MethodBase)typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPEndPoint) }, null), (System.Delegate)value);
+        MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals_IPEndPoint>(typeof(global::NetworkingUtils.IPEndPoint).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::NetworkingUtils.IPEndPoint) }, null), value);
       }
     }
   }

@@ -19,11 +19,11 @@ public static class UnitySourceGeneratedAssemblyMonoScriptTypes_v1	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Get>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Get>(typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Get>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Get>(typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetMethod("Get", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -38,11 +38,11 @@ public static class UnitySourceGeneratedAssemblyMonoScriptTypes_v1	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::UnitySourceGeneratedAssemblyMonoScriptTypes_v1).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 	}
 }

@@ -19,11 +19,11 @@ public static class ZLog	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_DevLog>((MethodBase)typeof(global::ZLog).GetMethod("DevLog", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_DevLog>(typeof(global::ZLog).GetMethod("DevLog", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_DevLog>((MethodBase)typeof(global::ZLog).GetMethod("DevLog", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_DevLog>(typeof(global::ZLog).GetMethod("DevLog", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 	}
 
@@ -39,11 +39,11 @@ public static class ZLog	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Log>((MethodBase)typeof(global::ZLog).GetMethod("Log", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Log>(typeof(global::ZLog).GetMethod("Log", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Log>((MethodBase)typeof(global::ZLog).GetMethod("Log", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Log>(typeof(global::ZLog).GetMethod("Log", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 	}
 
@@ -59,11 +59,11 @@ public static class ZLog	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_LogError>((MethodBase)typeof(global::ZLog).GetMethod("LogError", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_LogError>(typeof(global::ZLog).GetMethod("LogError", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_LogError>((MethodBase)typeof(global::ZLog).GetMethod("LogError", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_LogError>(typeof(global::ZLog).GetMethod("LogError", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 	}
 
@@ -79,11 +79,11 @@ public static class ZLog	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_LogWarning>((MethodBase)typeof(global::ZLog).GetMethod("LogWarning", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_LogWarning>(typeof(global::ZLog).GetMethod("LogWarning", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_LogWarning>((MethodBase)typeof(global::ZLog).GetMethod("LogWarning", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_LogWarning>(typeof(global::ZLog).GetMethod("LogWarning", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(object) }, null), value);
 		}
 	}
 
@@ -98,11 +98,11 @@ public static class ZLog	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::ZLog).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::ZLog).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::ZLog).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::ZLog).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 	}
 }

@@ -12,11 +12,11 @@ public static class DUtils
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DUtils.hook_Length_float_float>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DUtils.hook_Length_float_float>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DUtils.hook_Length_float_float>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DUtils.hook_Length_float_float>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 	}
 
@@ -24,11 +24,11 @@ public static class DUtils
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DUtils.hook_Length_double_double>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DUtils.hook_Length_double_double>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DUtils.hook_Length_double_double>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DUtils.hook_Length_double_double>(typeof(global::DUtils).GetMethod("Length", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 	}
 
@@ -36,11 +36,11 @@ public static class DUtils
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DUtils.hook_BlendOverlay>(typeof(global::DUtils).GetMethod("BlendOverlay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DUtils.hook_BlendOverlay>(typeof(global::DUtils).GetMethod("BlendOverlay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DUtils.hook_BlendOverlay>(typeof(global::DUtils).GetMethod("BlendOverlay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DUtils.hook_BlendOverlay>(typeof(global::DUtils).GetMethod("BlendOverlay", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 	}
 
@@ -53,7 +53,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -62,7 +62,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -75,7 +75,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -84,7 +84,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -97,7 +97,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -106,7 +106,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -119,7 +119,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -128,7 +128,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -141,7 +141,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -150,7 +150,7 @@ public static class DUtils
 				typeof(float),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -163,7 +163,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -172,7 +172,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -180,11 +180,11 @@ public static class DUtils
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DUtils.hook_Clamp01>(typeof(global::DUtils).GetMethod("Clamp01", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[1] { typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DUtils.hook_Clamp01>(typeof(global::DUtils).GetMethod("Clamp01", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[1] { typeof(double) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DUtils.hook_Clamp01>(typeof(global::DUtils).GetMethod("Clamp01", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[1] { typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DUtils.hook_Clamp01>(typeof(global::DUtils).GetMethod("Clamp01", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[1] { typeof(double) }, null), value);
 		}
 	}
 
@@ -198,7 +198,7 @@ public static class DUtils
 				typeof(int),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -208,7 +208,7 @@ public static class DUtils
 				typeof(int),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -222,7 +222,7 @@ public static class DUtils
 				typeof(int),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -232,7 +232,7 @@ public static class DUtils
 				typeof(int),
 				typeof(float),
 				typeof(float)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -246,7 +246,7 @@ public static class DUtils
 				typeof(int),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -256,7 +256,7 @@ public static class DUtils
 				typeof(int),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -271,7 +271,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -282,7 +282,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -295,7 +295,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -304,7 +304,7 @@ public static class DUtils
 				typeof(double),
 				typeof(double),
 				typeof(double)
-			}, null), (Delegate)value);
+			}, null), value);
 		}
 	}
 
@@ -312,11 +312,11 @@ public static class DUtils
 	{
 		add
 		{
-			HookEndpointManager.Modify<On.DUtils.hook_PerlinNoise>(typeof(global::DUtils).GetMethod("PerlinNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Modify<On.DUtils.hook_PerlinNoise>(typeof(global::DUtils).GetMethod("PerlinNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Unmodify<On.DUtils.hook_PerlinNoise>(typeof(global::DUtils).GetMethod("PerlinNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), (Delegate)value);
+			HookEndpointManager.Unmodify<On.DUtils.hook_PerlinNoise>(typeof(global::DUtils).GetMethod("PerlinNoise", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, Type.DefaultBinder, new Type[2] { typeof(double), typeof(double) }, null), value);
 		}
 	}
 }

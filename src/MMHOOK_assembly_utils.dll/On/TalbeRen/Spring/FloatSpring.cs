@@ -20,11 +20,11 @@ public static class FloatSpring	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Reset>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Reset>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Reset>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Reset>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Reset", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 	}
 
@@ -39,11 +39,11 @@ public static class FloatSpring	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_UpdateEndValue>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("UpdateEndValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_UpdateEndValue>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("UpdateEndValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_UpdateEndValue>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("UpdateEndValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(float), typeof(float) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_UpdateEndValue>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("UpdateEndValue", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[2] { typeof(float), typeof(float) }, null), value);
 		}
 	}
 
@@ -58,11 +58,11 @@ public static class FloatSpring	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Evaluate>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Evaluate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Evaluate>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Evaluate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Evaluate>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Evaluate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Evaluate>(typeof(global::TalbeRen.Spring.FloatSpring).GetMethod("Evaluate", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new Type[1] { typeof(float) }, null), value);
 		}
 	}
 
@@ -77,11 +77,11 @@ public static class FloatSpring	{
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ctor>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_ctor>(typeof(global::TalbeRen.Spring.FloatSpring).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ctor>((MethodBase)typeof(global::TalbeRen.Spring.FloatSpring).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_ctor>(typeof(global::TalbeRen.Spring.FloatSpring).GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null), value);
 		}
 	}
 }
