@@ -1,8 +1,5 @@
 #pragma warning disable CS0626, CS0067
 
-using System;
-using System.Collections.Generic;
-
 using global::System;
 using global::System.Collections;
 using global::System.Collections.Generic;
