@@ -6,7 +6,7 @@ using NetworkingUtils;
 using UnityEngine;
 using Xunit;
 
-// The rules the jobs rest on: self written through ref, constructors, Span arguments, IL and On together, IL imports.
+// The rules the hooks rest on: self written through ref, constructors, Span arguments, IL and On together, IL imports.
 public class RuleTests {
     [Fact]
     public void StructSelfWrittenThroughRefReachesTheCaller() {

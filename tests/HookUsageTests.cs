@@ -9,8 +9,8 @@ using Xunit;
 // Hooks are process-wide: the tests take turns.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// One test a job of PROJECT.md, each through the src events as a mod uses them.
-public class JobTests {
+// One test per group of hooked game types, each through the src events as a mod uses them.
+public class HookUsageTests {
     [Fact]
     public void ExamplePrintsHookedThenUnhookedResults() {
         TextWriter console = Console.Out;
