@@ -10,7 +10,6 @@ using MonoMod.RuntimeDetour;
 using MonoMod.RuntimeDetour.HookGen;
 
 namespace On;
-#pragma warning disable CS1591
 
 /// <summary>
 /// Class containing event and delegate types for On.Timer. Events are queried using Hook(+=) and Unhook(-=).
